@@ -20,6 +20,7 @@ namespace BiometricoDescarga.Pruebas {
             string datos = Path.GetTempFileName();
             File.WriteAllText(datos, "SUCURSAL|1|Matriz\nSUCURSAL|2|Norte\nUNIDAD|10|1|Caja\nDISPOSITIVO|7|10|" + Mac + "\nEXPEDIENTE|100|Ana|10\n");
             host = Servidor.Iniciar(Url, datos);
+            File.Delete(datos);
         }
         
         public void Dispose() {
